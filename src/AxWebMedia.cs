@@ -14,5 +14,13 @@ namespace AxWEBMEDIALib {
         public AxWebMedia() : 
                 base("b27482d9-1fba-4ead-b8fd-1cde538c7752") {
         }
+        
+        protected override void AttachInterfaces() {
+            try {
+                this.ocx = ((WEBMEDIALib.IWebMedia)(this.GetOcx()));
+            }
+            catch (System.Exception ) {
+            }
+        }
     }
 }

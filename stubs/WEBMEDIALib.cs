@@ -1,6 +1,7 @@
 // Stand-in for the interop assembly that is generated from the viewer control's type library
 // (WEBMEDIALib). The real viewer is the camera maker's native Windows ActiveX control and is not
-// rebuilt here: IWebMedia declares only the properties that AxWebMedia calls, with its DispIds.
+// rebuilt here: IWebMedia declares only the properties that AxWebMedia calls, with its DispIds,
+// and WebMediaClass is a plain stand-in for the viewer that keeps each setting it is given.
 namespace WEBMEDIALib {
     
     
@@ -239,5 +240,167 @@ namespace WEBMEDIALib {
         
         [System.Runtime.InteropServices.DispIdAttribute(158)]
         int EleZoomMax { get; set; }
+    }
+    
+    
+    // Stand-in for the viewer control itself, a device's renderer that is not rebuilt here: each
+    // property keeps the value it is given. It connects to no camera and draws nothing.
+    public class WebMediaClass : IWebMedia {
+        
+        public virtual string AudioHealthCheckUrl { get; set; }
+        
+        public virtual int Mute { get; set; }
+        
+        public virtual int Volume { get; set; }
+        
+        public virtual int AudioUDPPort { get; set; }
+        
+        public virtual string AudioFileName { get; set; }
+        
+        public virtual int ErrorConcealment { get; set; }
+        
+        public virtual int VoiceBuffer { get; set; }
+        
+        public virtual int VoiceInterval { get; set; }
+        
+        public virtual string AudioMyPortString { get; set; }
+        
+        public virtual int VoiceSendFormat { get; set; }
+        
+        public virtual int VoiceSendBitRate { get; set; }
+        
+        public virtual int VoiceSendInterval { get; set; }
+        
+        public virtual string DstHost { get; set; }
+        
+        public virtual int DstUDPPort { get; set; }
+        
+        public virtual int AudioMode { get; set; }
+        
+        public virtual string HTTPPushUrl { get; set; }
+        
+        public virtual string RTPUrl { get; set; }
+        
+        public virtual string HTTPPushStopUrl { get; set; }
+        
+        public virtual string RTPStopUrl { get; set; }
+        
+        public virtual string HTTPStartSendUrl { get; set; }
+        
+        public virtual string HTTPStopSendUrl { get; set; }
+        
+        public virtual string RTPStartSendUrl { get; set; }
+        
+        public virtual string RTPStopSendUrl { get; set; }
+        
+        public virtual int AudioTransSendMethod { get; set; }
+        
+        public virtual string HTTPPullUrl { get; set; }
+        
+        public virtual int MPEG4DecHeight { get; set; }
+        
+        public virtual int MPEG4DecWidth { get; set; }
+        
+        public virtual int UseIppMode { get; set; }
+        
+        public virtual string HTTPSpkrUrl { get; set; }
+        
+        public virtual int MicrophoneVolume { get; set; }
+        
+        public virtual int AvmdFrameValid { get; set; }
+        
+        public virtual int TraceLineValid { get; set; }
+        
+        public virtual int AvmdConfigValid { get; set; }
+        
+        public virtual int AvmdSensingEditArea { get; set; }
+        
+        public virtual int AvmdSensingDrawType { get; set; }
+        
+        public virtual int AvmdSensingEditFigureNo { get; set; }
+        
+        public virtual int DepthFrameCount { get; set; }
+        
+        public virtual int DepthResultView { get; set; }
+        
+        public virtual int DepthFrameView { get; set; }
+        
+        public virtual int TraceLineColor { get; set; }
+        
+        public virtual int TraceLineSize { get; set; }
+        
+        public virtual int AvmdSensingEditMode { get; set; }
+        
+        public virtual int AvmdSensingDrawFigureMax { get; set; }
+        
+        public virtual int AvmdSensingFrameSize { get; set; }
+        
+        public virtual int VMREnable { get; set; }
+        
+        public virtual int LeaveImageEnable { get; set; }
+        
+        public virtual string H264StartUrl { get; set; }
+        
+        public virtual string H264PullUrl { get; set; }
+        
+        public virtual string H264StopUrl { get; set; }
+        
+        public virtual int RecorderType { get; set; }
+        
+        public virtual int InterpolationMode { get; set; }
+        
+        public virtual int VideoLossInterval { get; set; }
+        
+        public virtual int RTSPTimeOut { get; set; }
+        
+        public virtual int RTSPPort { get; set; }
+        
+        public virtual string RTSPDstHost { get; set; }
+        
+        public virtual string RTSPPathName { get; set; }
+        
+        public virtual int MultiCastTTL { get; set; }
+        
+        public virtual int ImageFitToControl { get; set; }
+        
+        public virtual int ImageDecodeWidth { get; set; }
+        
+        public virtual int ImageDecodeHeight { get; set; }
+        
+        public virtual int SmoothFastPlay { get; set; }
+        
+        public virtual int AutoTrackFrame { get; set; }
+        
+        public virtual int AutoTrackLine { get; set; }
+        
+        public virtual int AutoTrackEnabled { get; set; }
+        
+        public virtual int FaceFrameValid { get; set; }
+        
+        public virtual int FaceFrameMosaicSize { get; set; }
+        
+        public virtual int FaceFrameMarginSize { get; set; }
+        
+        public virtual int DecodeBufferCount { get; set; }
+        
+        public virtual int MPEG4FluctionCtrl { get; set; }
+        
+        public virtual int MPEG4FluctionTime { get; set; }
+        
+        public virtual int MarkerMode { get; set; }
+        
+        public virtual int MarkerColor { get; set; }
+        
+        public virtual int MarkerSize { get; set; }
+        
+        public virtual int ReceiveWaitTime { get; set; }
+        
+        public virtual int FishEyeReceiveMode { get; set; }
+        
+        public virtual int FishEyeDecodeEnabled { get; set; }
+        
+        public virtual int FishEyeDecodeMode { get; set; }
+        
+        public virtual int EleZoomMax { get; set; }
     }
 }
