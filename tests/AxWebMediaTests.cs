@@ -103,9 +103,8 @@ namespace AxWebMedia.Tests
             Assert.Equal(78, properties.Length);
             foreach (var property in properties)
             {
-                object value = property.PropertyType == typeof(string) ? (object)"x" : 1;
                 Assert.Equal("PropertyGet:" + property.Name, Failure(() => property.GetValue(control)));
-                Assert.Equal("PropertySet:" + property.Name, Failure(() => property.SetValue(control, value)));
+                Assert.Equal("PropertySet:" + property.Name, Failure(() => property.SetValue(control, ValueFor(property))));
             }
         }
     }
